@@ -1,0 +1,113 @@
+using UnityEngine;
+
+public class UmengController
+{
+	public UmengController()
+	{
+	}
+
+	public static void InitUmeng(string appkey)
+	{
+		// The appkey argument is ignored; the channel is always set to this fixed value before the
+		// agent starts.
+		UmengController.channel = "360";
+		UmengController.UMGameAgentInit();
+		// Runs after init so the agent has its context before the "Game" level is recorded.
+		UmengController.Agent.CallStatic("startLevel", new object[]
+		{
+			"Game"
+		});
+	}
+
+	public static void UmengFeedBack()
+	{
+		// Needs a ShowFeedback method on the current activity, or the Java call fails at runtime.
+		new AndroidJavaClass("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject>("currentActivity").Call("ShowFeedback", new object[0]);
+	}
+
+	protected static AndroidJavaClass Agent
+	{
+		get
+		{
+			return UmengController.SingletonHolder.instance_mobclick;
+		}
+	}
+
+	protected static AndroidJavaObject Context
+	{
+		get
+		{
+			return UmengController.SingletonHolder.instance_context;
+		}
+	}
+
+	public static void UMGameAgentInit()
+	{
+		UmengController.Agent.CallStatic("init", new object[]
+		{
+			UmengController.Context
+		});
+	}
+
+	public static void onResume()
+	{
+		UmengController.Agent.CallStatic("onResume", new object[]
+		{
+			UmengController.Context
+		});
+	}
+
+	/// <summary>
+	/// This overload passes the key and channel to onResume along with the context.
+	/// </summary>
+	public static void onResume(string appkey, string channelId)
+	{
+		UmengController.Agent.CallStatic("onResume", new object[]
+		{
+			UmengController.Context,
+			appkey,
+			channelId
+		});
+	}
+
+	public static void onPause()
+	{
+		UmengController.Agent.CallStatic("onPause", new object[]
+		{
+			UmengController.Context
+		});
+	}
+
+	public static void onKillProcess()
+	{
+		UmengController.Agent.CallStatic("onKillProcess", new object[]
+		{
+			UmengController.Context
+		});
+	}
+
+	public static string channel = null;
+
+	/// <summary>
+	/// The static constructor runs on first use of Agent or Context, so the agent class and
+	/// activity are fetched once.
+	/// </summary>
+	private static class SingletonHolder
+	{
+		static SingletonHolder()
+		{
+			UmengController.SingletonHolder.instance_mobclick = new AndroidJavaClass("com.umeng.analytics.game.UMGameAgent");
+			// The tool must be given the agent class before any report goes through it.
+			UMGameAnalyticsLibForAndroid.UMGameAnalyticsTool.Init(UmengController.SingletonHolder.instance_mobclick);
+			using (AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+			{
+				// The activity is kept after the UnityPlayer class wrapper is disposed.
+				UmengController.SingletonHolder.instance_context = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity");
+			}
+		}
+
+		public static AndroidJavaClass instance_mobclick;
+
+		public static AndroidJavaObject instance_context;
+	}
+}
