@@ -26,14 +26,21 @@ static class World
 	/// </summary>
 	public static string Play (string scene, params string[] commands)
 	{
-		StringWriter output = new StringWriter ();
-		TextWriter console = Console.Out;
-		Console.SetOut (output);
-		try {
+		return Capture (() => {
 			if (scene != null)
 				Scene.Load (scene);
 			foreach (string command in commands)
 				Host.Run (command);
+		});
+	}
+
+	public static string Capture (Action action)
+	{
+		StringWriter output = new StringWriter ();
+		TextWriter console = Console.Out;
+		Console.SetOut (output);
+		try {
+			action ();
 		} finally {
 			Console.SetOut (console);
 		}
