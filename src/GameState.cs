@@ -12,6 +12,7 @@ public class GameState:MonoBehaviour {
 	bool isCanQuit;
 	void  Start (){
 		SSWPrefs.Init("14789");
+		UmengController.InitUmeng(null);
 		MaxNum = 41;
 		gameFrameState = GameFrameState.MainMenu;
 		// A stored 0 is read as no saved progress, so play starts with level 1 unlocked.
@@ -59,6 +60,16 @@ public class GameState:MonoBehaviour {
 			}
 		}
 		
+	}
+	void OnApplicationPause(bool pause) {
+		if (pause) {
+			UmengController.onPause();
+		} else {
+			UmengController.onResume();
+		}
+	}
+	void OnApplicationQuit() {
+		UmengController.onKillProcess();
 	}
 	        IEnumerator Quit() {
 		yield return new WaitForSeconds(0.2f);
