@@ -8,7 +8,6 @@ public class InvBaseItem
 {
 	public enum Slot
 	{
-		None,
 		Weapon,
 		Shield,
 		Body,
