@@ -18,7 +18,7 @@ public static class Host
 	}
 
 	/// <summary>
-	/// OBJECT METHOD (what an NGUI button does, then a frame), wait SECONDS, key Escape, pause,
+	/// OBJECT METHOD (what an NGUI button does, then a frame; not sent past a disabled collider), wait SECONDS, key Escape, pause,
 	/// resume or show.
 	/// </summary>
 	public static void Run (string command)
@@ -36,6 +36,8 @@ public static class Host
 			Show ();
 		else if (GameObject.Find (words [0]) == null)
 			Console.WriteLine ("No active object " + words [0]);
+		else if (GameObject.Find (words [0]).GetComponent<BoxCollider> () != null && !GameObject.Find (words [0]).GetComponent<BoxCollider> ().enabled)
+			Console.WriteLine (words [0] + " can't be clicked: its collider is disabled");
 		else {
 			GameObject.Find (words [0]).SendMessage (words [1]);
 			Engine.Frame ();

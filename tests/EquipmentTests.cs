@@ -54,11 +54,15 @@ public class EquipmentTests
 	{
 		World.Play ("Equipment");
 		InvGameItem weapon = Player ().GetItem (InvBaseItem.Slot.Weapon);
+		InvGameItem shield = new InvGameItem (1, InvDatabase.FindByID (1));
+		Player ().Equip (shield);
 		UIEquipmentSlot free = new GameObject ("FreeSlot").AddComponent<UIEquipmentSlot> ();
 		free.label = free.gameObject.AddComponent<UILabel> ();
 
 		World.Play (null, "WeaponSlot OnClick");
 		Assert.Null (Player ().GetItem (InvBaseItem.Slot.Weapon));
+		World.Play (null, "ShieldSlot OnClick");
+		Assert.Same (shield, Player ().GetItem (InvBaseItem.Slot.Shield));
 		Assert.Equal ("", World.Find<UILabel> ("WeaponSlotLabel").text);
 		World.Play (null, "FreeSlot OnClick", "WeaponSlot OnClick");
 		Assert.Same (weapon, Player ().GetItem (InvBaseItem.Slot.Weapon));

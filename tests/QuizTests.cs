@@ -81,6 +81,9 @@ public class QuizTests
 		Assert.True (Clickable ("Level2"));
 		Assert.False (Clickable ("Level4"));
 		Assert.False (World.Find<TweenScale> ("Level4").enabled);
+		Assert.Contains ("Level4 can't be clicked", World.Play (null, "Level4 ClickStartEvent"));
+		Assert.NotNull (GameObject.Find ("Map"));
+		Assert.Null (GameObject.Find ("Game"));
 	}
 
 	[Fact]

@@ -68,8 +68,13 @@ public class InvEquipment : MonoBehaviour
 		return Replace (item.baseItem.slot, item);
 	}
 
+	/// <summary>
+	/// An item of another slot is handed back and the slot is left as it is.
+	/// </summary>
 	public InvGameItem Replace (InvBaseItem.Slot slot, InvGameItem item)
 	{
+		if (item != null && item.baseItem.slot != slot)
+			return item;
 		InvGameItem old = GetItem (slot);
 		items [slot] = item;
 		return old;
