@@ -18,7 +18,7 @@ public static class Host
 	}
 
 	/// <summary>
-	/// OBJECT METHOD (what an NGUI button does, then a frame; not sent past a disabled collider), wait SECONDS, key Escape, pause,
+	/// OBJECT METHOD (what an NGUI button does, then a frame), wait SECONDS, key Escape, pause,
 	/// resume or show.
 	/// </summary>
 	public static void Run (string command)
@@ -34,12 +34,23 @@ public static class Host
 			Engine.Broadcast ("OnApplicationPause", words [0] == "pause");
 		else if (words [0] == "show")
 			Show ();
-		else if (GameObject.Find (words [0]) == null)
-			Console.WriteLine ("No active object " + words [0]);
-		else if (GameObject.Find (words [0]).GetComponent<BoxCollider> () != null && !GameObject.Find (words [0]).GetComponent<BoxCollider> ().enabled)
-			Console.WriteLine (words [0] + " can't be clicked: its collider is disabled");
+		else
+			Click (words [0], words [1]);
+	}
+
+	/// <summary>
+	/// As NGUI, sends nothing to an object whose BoxCollider is disabled.
+	/// </summary>
+	static void Click (string name, string methodName)
+	{
+		GameObject go = GameObject.Find (name);
+		BoxCollider collider = (go != null) ? go.GetComponent<BoxCollider> () : null;
+		if (go == null)
+			Console.WriteLine ("No active object " + name);
+		else if (collider != null && !collider.enabled)
+			Console.WriteLine (name + " can't be clicked: its collider is disabled");
 		else {
-			GameObject.Find (words [0]).SendMessage (words [1]);
+			go.SendMessage (methodName);
 			Engine.Frame ();
 		}
 	}
