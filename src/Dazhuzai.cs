@@ -103,9 +103,7 @@ public class Dazhuzai : MonoBehaviour {
 		// is the false one.
 		ES2.Save("4", Application.persistentDataPath 
 		         + "/Resources/myFile1.txt" + "?tag=R5");
-		// Unlike most U entries, this one keeps the "D." letter prefix, so the dialog shows the
-		// letter too.
-		ES2.Save("D.四级灵阵师能与通天境强者抗衡" , Application.persistentDataPath 
+		ES2.Save("四级灵阵师能与通天境强者抗衡" , Application.persistentDataPath 
 		         + "/Resources/myFile1.txt" + "?tag=U5");
 		ES2.Save("恭喜，答对了" , Application.persistentDataPath 
 		         + "/Resources/myFile1.txt" + "?tag=D5");
@@ -143,7 +141,7 @@ public class Dazhuzai : MonoBehaviour {
 		// R and U are written independently. Changing one choice means checking both entries.
 		ES2.Save("2", Application.persistentDataPath 
 		         + "/Resources/myFile1.txt" + "?tag=R7");
-		ES2.Save("A.北大楼68号" , Application.persistentDataPath 
+		ES2.Save("血影法身" , Application.persistentDataPath 
 		         + "/Resources/myFile1.txt" + "?tag=U7");
 		ES2.Save("恭喜，答对了" , Application.persistentDataPath 
 		         + "/Resources/myFile1.txt" + "?tag=D7");
@@ -187,15 +185,15 @@ public class Dazhuzai : MonoBehaviour {
 		         + "/Resources/myFile1.txt" + "?tag=D9");
 
 
-		// The choice tags follow position, not the letter written inside the text. A10_2 is the
-		// second slot whatever its prefix says.
+		// The choice tags follow position, and the letter written inside the text matches it:
+		// A10_2 is the second slot, "B.".
 		ES2.Save("10.以下谁拥有的是天极灵脉？" , Application.persistentDataPath 
 		         + "/Resources/myFile1.txt" + "?tag=Q10");
 		ES2.Save("A.柳阳" , Application.persistentDataPath 
 		         + "/Resources/myFile1.txt" + "?tag=A10_1");
-		ES2.Save("C.牧尘" , Application.persistentDataPath 
+		ES2.Save("B.牧尘" , Application.persistentDataPath 
 		         + "/Resources/myFile1.txt" + "?tag=A10_2");
-		ES2.Save("C.为了和以琛单独相处一整夜" , Application.persistentDataPath 
+		ES2.Save("C.洛璃" , Application.persistentDataPath 
 		         + "/Resources/myFile1.txt" + "?tag=A10_3");
 		ES2.Save("D.姬玄" , Application.persistentDataPath 
 		         + "/Resources/myFile1.txt" + "?tag=A10_4");

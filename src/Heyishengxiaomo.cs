@@ -83,7 +83,7 @@ public class Heyishengxiaomo : MonoBehaviour {
 		ES2.Save("C.北大楼89号", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A7_3");
 		ES2.Save("D.北大楼86号", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A7_4");
 		ES2.Save("1", Application.persistentDataPath + "/Resources/myFile1.txt?tag=R7");
-		ES2.Save("A.北大楼68号", Application.persistentDataPath + "/Resources/myFile1.txt?tag=U7");
+		ES2.Save("北大楼68号", Application.persistentDataPath + "/Resources/myFile1.txt?tag=U7");
 		ES2.Save("恭喜，答对了", Application.persistentDataPath + "/Resources/myFile1.txt?tag=D7");
 		ES2.Save("8.【电视剧】赵默笙在美国哪所大学留学？", Application.persistentDataPath + "/Resources/myFile1.txt?tag=Q8");
 		ES2.Save("A.School of Visual Arts", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A8_1");
@@ -324,7 +324,7 @@ public class Heyishengxiaomo : MonoBehaviour {
 		ES2.Save("恭喜，答对了", Application.persistentDataPath + "/Resources/myFile1.txt?tag=D36");
 		ES2.Save("37.【小说】你以后会明白，如果世界上曾经有那个人出现过，_________?", Application.persistentDataPath + "/Resources/myFile1.txt?tag=Q37");
 		ES2.Save("A.其他人都会成为过往", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A37_1");
-		ES2.Save("B.其他人都会变成将就 ", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A37_2");
+		ES2.Save("B.其他人都会变成将就", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A37_2");
 		ES2.Save("C.其他人都会成为将就", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A37_3");
 		ES2.Save("D.其他人都会变成过往", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A37_4");
 		ES2.Save("2", Application.persistentDataPath + "/Resources/myFile1.txt?tag=R37");

@@ -91,14 +91,14 @@ public class Tiku_Qimiaodepenyou : MonoBehaviour {
 		ES2.Save ("9下", Application.persistentDataPath + "/Resources/myFile1.txt?tag=U6");
 		ES2.Save ("恭喜，答对了", Application.persistentDataPath + "/Resources/myFile1.txt?tag=D6");
 
-		ES2.Save ("7.？", Application.persistentDataPath + "/Resources/myFile1.txt?tag=Q7");
+		ES2.Save ("7.下列哪个至尊法身最差？", Application.persistentDataPath + "/Resources/myFile1.txt?tag=Q7");
 
 		ES2.Save ("A.万古不朽身", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A7_1");
 		ES2.Save ("B.血影法身", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A7_2");
 		ES2.Save ("C.天龙法身", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A7_3");
 		ES2.Save ("D.万炎法身", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A7_4");
 		ES2.Save ("2", Application.persistentDataPath + "/Resources/myFile1.txt?tag=R7");
-		ES2.Save ("A.北大楼68号", Application.persistentDataPath + "/Resources/myFile1.txt?tag=U7");
+		ES2.Save ("血影法身", Application.persistentDataPath + "/Resources/myFile1.txt?tag=U7");
 		ES2.Save ("恭喜，答对了", Application.persistentDataPath + "/Resources/myFile1.txt?tag=D7");
 
 		ES2.Save ("8.不属于天榜神兽的是？", Application.persistentDataPath + "/Resources/myFile1.txt?tag=Q8");
@@ -124,8 +124,8 @@ public class Tiku_Qimiaodepenyou : MonoBehaviour {
 		ES2.Save ("10.以下谁拥有的是天极灵脉？", Application.persistentDataPath + "/Resources/myFile1.txt?tag=Q10");
 
 		ES2.Save ("A.柳阳", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A10_1");
-		ES2.Save ("C.牧尘", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A10_2");
-		ES2.Save ("C.为了和以琛单独相处一整夜", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A10_3");
+		ES2.Save ("B.牧尘", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A10_2");
+		ES2.Save ("C.洛璃", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A10_3");
 		ES2.Save ("D.姬玄", Application.persistentDataPath + "/Resources/myFile1.txt?tag=A10_4");
 		ES2.Save ("4", Application.persistentDataPath + "/Resources/myFile1.txt?tag=R10");
 		ES2.Save ("姬玄", Application.persistentDataPath + "/Resources/myFile1.txt?tag=U10");
