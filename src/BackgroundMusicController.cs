@@ -26,7 +26,7 @@ public class BackgroundMusicController : MonoBehaviour
 		Debug.Log ("awake+++++++BackgroundMusicController");
 		// Only the first instance is kept; later copies from reloaded scenes destroy themselves
 		// before Setup so the music is not restarted.
-		if (instance == null) {
+		if (instance == null || instance == this) {
 			instance = this;
 			DontDestroyOnLoad (gameObject);
 		} else if (instance != this) {

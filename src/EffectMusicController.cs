@@ -26,7 +26,7 @@ public class EffectMusicController : MonoBehaviour
 	void Awake ()
 	{
 		cameraTemp = GameObject.FindGameObjectWithTag ("MainCamera");
-		if (instance == null) {
+		if (instance == null || instance == this) {
 			instance = this;
 			DontDestroyOnLoad (gameObject);
 			// The button click clip is loaded only by the instance that is kept.

@@ -100,14 +100,16 @@ public class SoundButton : MonoBehaviour
         {
             //TRUE ->GO FALSE
             PlayerPrefsController.Instance.ChangeBgMusicState();
-            PlayerPrefsController.Instance.ChangeSoundEffectState();
+            if (PlayerPrefsController.Instance.soundEffectState == AudioState.turnOn)
+                PlayerPrefsController.Instance.ChangeSoundEffectState();
             AllSound_Button.GetComponent<UISprite>().spriteName = AllSound_name_Off;
         }
         else if (PlayerPrefsController.Instance.bgMusicState == AudioState.turnOff)
         {
             //FALSE ->GO TRUE
             PlayerPrefsController.Instance.ChangeBgMusicState();
-            PlayerPrefsController.Instance.ChangeSoundEffectState();
+            if (PlayerPrefsController.Instance.soundEffectState == AudioState.turnOff)
+                PlayerPrefsController.Instance.ChangeSoundEffectState();
             AllSound_Button.GetComponent<UISprite>().spriteName = AllSound_name_On;
         }
     }

@@ -48,6 +48,13 @@ public class SoundTests
 		World.Play (null, "SoundButton AllSound_ChangeEvent");
 		Assert.Equal ("sound_on", World.Find<UISprite> ("AllSound_Button").spriteName);
 		Assert.Equal (AudioState.turnOn, PlayerPrefsController.Instance.soundEffectState);
+
+		// With the effects alone off, the all-sound button turns both off, then both on.
+		World.Play (null, "SoundButton SE_ChangeEvent", "SoundButton AllSound_ChangeEvent");
+		Assert.Equal (0, Source ("AudioController").volume);
+		World.Play (null, "SoundButton AllSound_ChangeEvent");
+		Assert.Equal (0.5f, Source ("AudioController").volume);
+		Assert.Equal (AudioState.turnOn, PlayerPrefsController.Instance.bgMusicState);
 	}
 
 	[Fact]
