@@ -22,7 +22,11 @@ public class UmengController
 	public static void UmengFeedBack()
 	{
 		// Needs a ShowFeedback method on the current activity, or the Java call fails at runtime.
-		new AndroidJavaClass("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject>("currentActivity").Call("ShowFeedback", new object[0]);
+		using (AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+		using (AndroidJavaObject currentActivity = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity"))
+		{
+			currentActivity.Call("ShowFeedback", new object[0]);
+		}
 	}
 
 	protected static AndroidJavaClass Agent
