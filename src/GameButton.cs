@@ -51,11 +51,10 @@ public class GameButton : MonoBehaviour {
 		GameState.gameFrameState = GameFrameState.Map;
 		EffectMusicController.Instance.Play(SE_Click);
 		mainMenu.GetComponent<TweenRotation>().PlayForward();
-		// The name passed here must match the method spelling below exactly, missing "t" included.
-		StartCoroutine("starIntoMapClickEvent");
+		StartCoroutine("startIntoMapClickEvent");
 	}
 
-	IEnumerator starIntoMapClickEvent(){
+	IEnumerator startIntoMapClickEvent(){
 		yield return new WaitForSeconds(0.5f);
 		map.SetActive(true);
 		mainMenu.SetActive(false);
