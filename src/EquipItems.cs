@@ -21,7 +21,7 @@ public class EquipItems : MonoBehaviour
 				equipment = gameObject.AddComponent<InvEquipment>();
 			}
 
-			int maxLevel = 12;
+			int qualityLevels = 12;
 
 			// Add specified items to the equipment
 			for (int i = 0, imax = itemIDs.Length; i < imax; ++i)
@@ -34,7 +34,7 @@ public class EquipItems : MonoBehaviour
 					InvGameItem item = new InvGameItem(id, baseItem);
 					// Random.Range with int arguments excludes the upper bound, so quality is one
 					// of 0 to 11.
-					item.quality = (InvGameItem.Quality)Random.Range(0, maxLevel);
+					item.quality = (InvGameItem.Quality)Random.Range(0, qualityLevels);
 					item.itemLevel = NGUITools.RandomRange(baseItem.minItemLevel, baseItem.maxItemLevel);
 					equipment.Equip(item);
 				}

@@ -16,14 +16,14 @@ public class EquipRandomItem : MonoBehaviour
 		// nothing.
 		var items = InvDatabase.list[0].items;
 		if (items.Count == 0) return;
-		int maxLevel = 12;
+		int qualityLevels = 12;
 
 		// Generate a random item
 		int index = Random.Range(0, items.Count);
 		InvBaseItem item = items[index];
 		InvGameItem gameItem = new InvGameItem(index, item);
 		// The int overload of Random.Range excludes 12, so quality ranges from 0 to 11.
-		gameItem.quality = (InvGameItem.Quality)Random.Range(0, maxLevel);
+		gameItem.quality = (InvGameItem.Quality)Random.Range(0, qualityLevels);
 		gameItem.itemLevel = NGUITools.RandomRange(item.minItemLevel, item.maxItemLevel);
 
 		// Equip the item
