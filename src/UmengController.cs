@@ -2,21 +2,14 @@ using UnityEngine;
 
 public class UmengController
 {
-	public UmengController()
-	{
-	}
-
 	public static void InitUmeng(string appkey)
 	{
 		// The appkey argument is ignored; the channel is always set to this fixed value before the
 		// agent starts.
-		UmengController.channel = "360";
-		UmengController.UMGameAgentInit();
+		channel = "360";
+		UMGameAgentInit();
 		// Runs after init so the agent has its context before the "Game" level is recorded.
-		UmengController.Agent.CallStatic("startLevel", new object[]
-		{
-			"Game"
-		});
+		Agent.CallStatic("startLevel", "Game");
 	}
 
 	public static void UmengFeedBack()
@@ -25,7 +18,7 @@ public class UmengController
 		using (AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
 		using (AndroidJavaObject currentActivity = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity"))
 		{
-			currentActivity.Call("ShowFeedback", new object[0]);
+			currentActivity.Call("ShowFeedback");
 		}
 	}
 
@@ -33,7 +26,7 @@ public class UmengController
 	{
 		get
 		{
-			return UmengController.SingletonHolder.instance_mobclick;
+			return SingletonHolder.instance_mobclick;
 		}
 	}
 
@@ -41,24 +34,18 @@ public class UmengController
 	{
 		get
 		{
-			return UmengController.SingletonHolder.instance_context;
+			return SingletonHolder.instance_context;
 		}
 	}
 
 	public static void UMGameAgentInit()
 	{
-		UmengController.Agent.CallStatic("init", new object[]
-		{
-			UmengController.Context
-		});
+		Agent.CallStatic("init", Context);
 	}
 
 	public static void onResume()
 	{
-		UmengController.Agent.CallStatic("onResume", new object[]
-		{
-			UmengController.Context
-		});
+		Agent.CallStatic("onResume", Context);
 	}
 
 	/// <summary>
@@ -66,28 +53,17 @@ public class UmengController
 	/// </summary>
 	public static void onResume(string appkey, string channelId)
 	{
-		UmengController.Agent.CallStatic("onResume", new object[]
-		{
-			UmengController.Context,
-			appkey,
-			channelId
-		});
+		Agent.CallStatic("onResume", Context, appkey, channelId);
 	}
 
 	public static void onPause()
 	{
-		UmengController.Agent.CallStatic("onPause", new object[]
-		{
-			UmengController.Context
-		});
+		Agent.CallStatic("onPause", Context);
 	}
 
 	public static void onKillProcess()
 	{
-		UmengController.Agent.CallStatic("onKillProcess", new object[]
-		{
-			UmengController.Context
-		});
+		Agent.CallStatic("onKillProcess", Context);
 	}
 
 	public static string channel = null;
@@ -100,13 +76,13 @@ public class UmengController
 	{
 		static SingletonHolder()
 		{
-			UmengController.SingletonHolder.instance_mobclick = new AndroidJavaClass("com.umeng.analytics.game.UMGameAgent");
+			instance_mobclick = new AndroidJavaClass("com.umeng.analytics.game.UMGameAgent");
 			// The tool must be given the agent class before any report goes through it.
-			UMGameAnalyticsLibForAndroid.UMGameAnalyticsTool.Init(UmengController.SingletonHolder.instance_mobclick);
+			UMGameAnalyticsLibForAndroid.UMGameAnalyticsTool.Init(instance_mobclick);
 			using (AndroidJavaClass androidJavaClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
 			{
 				// The activity is kept after the UnityPlayer class wrapper is disposed.
-				UmengController.SingletonHolder.instance_context = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity");
+				instance_context = androidJavaClass.GetStatic<AndroidJavaObject>("currentActivity");
 			}
 		}
 
