@@ -29,7 +29,7 @@ public class BackgroundMusicController : MonoBehaviour
 		if (instance == null || instance == this) {
 			instance = this;
 			DontDestroyOnLoad (gameObject);
-		} else if (instance != this) {
+		} else {
 			Destroy (gameObject);
 			return;
 		}

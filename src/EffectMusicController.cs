@@ -31,7 +31,7 @@ public class EffectMusicController : MonoBehaviour
 			DontDestroyOnLoad (gameObject);
 			// The button click clip is loaded only by the instance that is kept.
 			buttonAudioClip = (AudioClip)Resources.Load ("button_click");
-		} else if (instance != this) {
+		} else {
 			Destroy (gameObject);
 			return;
 		}
